@@ -1,0 +1,28 @@
+namespace Vallario.ServiceTool.SeltavanObject
+{
+    public class Device
+    {
+        private int deviceId;
+        private object deviceName;
+
+        public int DeviceId
+        {
+            get
+            {
+                return this.deviceId;
+            }
+        }
+
+        public string DeviceName
+        {
+            get
+            {
+                return (string)this.deviceName;
+            }
+        }
+
+        static Device()
+        {
+        }
+    }
+}

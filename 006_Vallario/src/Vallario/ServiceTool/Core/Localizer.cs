@@ -1,0 +1,41 @@
+using System;
+using System.Windows;
+using System.Runtime.CompilerServices;
+
+namespace Vallario.ServiceTool.Core
+{
+    public class Localizer
+    {
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static System.String Find(System.String key)
+        {
+            System.String resourceString = null;
+            try
+            {
+                resourceString = global::System.Windows.Application.Current.TryFindResource(key) as string;
+            }
+            catch (ResourceReferenceKeyNotFoundException)
+            {
+                resourceString = null;
+            }
+            catch
+            {
+                resourceString = null;
+            }
+            if (resourceString == null)
+            {
+                throw new ApplicationException(string.Format(TextDecoder.DecodeBase64Unicode("UAByAG8AZwByAGEAbQBtAGkAbgBnACAAZQByAHIAbwByAC4AIABwAG8AcwBzAGkAYgBsAGUAIABjAGEAdQBzAGUAcwA6ACAAeQBvAHUAIABtAGkAcwBzAHAAZQBsAGwAZQBkACAAdABoAGUAIABrAGUAeQAgACcAewAwAH0AJwAgAGkAbgAgAHMAdAByAGkAbgBnAHMALgB4AGEAbQBsACAAbwByACAARgBpAG4AZAAgAGkAcwAgAGMAYQBsAGwAZQBkACAAYgBlAGYAbwByAGUAIAB0AGgAZQAgAHgAYQBtAGwAIABpAHMAIABsAG8AYQBkAGUAZAAgAGkAbgAgAHQAaABlACAAYQBwAHAALgAgACgAYgBlAGYAbwByAGUAIABPAG4AQQBwAHAAbAB5AFQAZQBtAHAAbABhAHQAZQApAA=="), key));
+            }
+            resourceString = resourceString.Replace(TextDecoder.DecodeBase64Unicode("XABuAA=="), TextDecoder.DecodeBase64Unicode("CgA="));
+            return resourceString;
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static System.String Find(System.String key, params System.Object[] args)
+        {
+            string format = Find(key);
+
+            return string.Format(format, args);
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Text;
+using System.IO;
+using System.Reflection;
+using System.Diagnostics;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+
+namespace Vallario.ServiceTool.Core
+{
+    public static class Log
+    {
+        private static LogLevel logLevel;
+
+        /// <summary>
+        /// Copies the log file to a backup file and starts it anew if the file size exceeds 1MB
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        private static void RecycleLog()
+        {
+            var reflFieldInfo = null as FieldInfo;
+            string logFileName = null;
+            long oneMByte = 0;
+            var logFile = null as FileInfo;
+            var logFileOld = null as string;
+
+            // Check all trace listeners for text writer trace listeners (log file listeners)
+            foreach (TraceListener listner in Trace.Listeners)
+            {
+                if (listner is TextWriterTraceListener)
+                {
+                    try
+                    {
+                        var logFileListner = (TextWriterTraceListener)listner;
+
+                        reflFieldInfo = typeof(TextWriterTraceListener).GetField("fileName", BindingFlags.Instance | BindingFlags.NonPublic);
+                        logFileName = reflFieldInfo.GetValue(listner) as string;
+                        oneMByte = 1024 * 1024;
+                        logFile = new FileInfo(logFileName);
+                        if (logFile.Exists && logFile.Length > oneMByte)
+                        {
+                            logFileOld = logFileName + TextDecoder.DecodeBase64Unicode("");
+                            File.Copy(logFileName, logFileOld, true);
+                            TextWriter logFileWriter = logFileListner.Writer;
+                            logFileWriter.Close();
+                            logFileListner.Writer = new StreamWriter(logFileName, false);
+                        }
+                    }
+                    catch
+                    {
+                        // Do not break if an exception was thrown during logfile rotation. Live goes on without logging.
+                    }
+                }
+            }
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static void AddLogListener(string filename)
+        {
+            string listenerName = null;
+            TextWriterTraceListener traceListener = null;
+
+            listenerName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) + TextDecoder.DecodeBase64Unicode("IABUAHIAYQBjAGUAIABMAGkAcwB0AGUAbgBlAHIA");
+            traceListener = new TextWriterTraceListener(filename, listenerName);
+            Trace.Listeners.Add(traceListener);
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static void SetAllowedLogLevel(LogLevel level)
+        {
+            logLevel = level;
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static void Write(LogLevel level, string logMessage)
+        {
+            Write(level, logMessage, null);
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static void Write(LogLevel level, string logMessage, params object[] formattingArguments)
+        {
+            StringBuilder logBuilder = null;
+
+            try
+            {
+                RecycleLog();
+                if (level >= logLevel)
+                {
+                    logBuilder = new StringBuilder();
+                    logBuilder.Append(DateTime.Now.ToString(TextDecoder.DecodeBase64Unicode("ZABkAC8ATQBNAC8AeQB5AHkAeQAgAGgAaAA6AG0AbQA6AHMAcwAuAGYAZgBmAA=="), CultureInfo.InvariantCulture));
+                    logBuilder.AppendFormat(TextDecoder.DecodeBase64Unicode("IABbACAAewAwAH0AIABdACAA"), level.ToString());
+                    if (formattingArguments == null)
+                    {
+                        logBuilder.Append(logMessage);
+                    }
+                    else
+                    {
+                        logBuilder.AppendFormat(logMessage, formattingArguments);
+                    }
+                    Trace.WriteLine(logBuilder.ToString());
+                    Trace.Flush();
+                }
+            }
+            catch
+            {
+                // Do not break if an exception was thrown during logging. Live goes on without logging.
+            }
+        }
+
+        [MethodImplAttribute(MethodImplOptions.NoInlining)]
+        public static void Write(Exception exception)
+        {
+            Write(LogLevel.Error, exception.ToString());
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelnoTor
+{
+	public enum MAXECUPAR
+	{
+		ECUPAR_NUMBEROF = 61
+	}
+}

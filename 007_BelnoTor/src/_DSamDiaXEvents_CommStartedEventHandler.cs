@@ -1,0 +1,7 @@
+namespace BelnoTor
+{
+    using System.Runtime.InteropServices;
+
+    [ComVisible(false)]
+    public delegate void _DSamDiaXEvents_CommStartedEventHandler(int lBlockLen);
+}
