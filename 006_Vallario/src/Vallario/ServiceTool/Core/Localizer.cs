@@ -24,9 +24,9 @@ namespace Vallario.ServiceTool.Core
             }
             if (resourceString == null)
             {
-                throw new ApplicationException(string.Format(TextDecoder.DecodeBase64Unicode("UAByAG8AZwByAGEAbQBtAGkAbgBnACAAZQByAHIAbwByAC4AIABwAG8AcwBzAGkAYgBsAGUAIABjAGEAdQBzAGUAcwA6ACAAeQBvAHUAIABtAGkAcwBzAHAAZQBsAGwAZQBkACAAdABoAGUAIABrAGUAeQAgACcAewAwAH0AJwAgAGkAbgAgAHMAdAByAGkAbgBnAHMALgB4AGEAbQBsACAAbwByACAARgBpAG4AZAAgAGkAcwAgAGMAYQBsAGwAZQBkACAAYgBlAGYAbwByAGUAIAB0AGgAZQAgAHgAYQBtAGwAIABpAHMAIABsAG8AYQBkAGUAZAAgAGkAbgAgAHQAaABlACAAYQBwAHAALgAgACgAYgBlAGYAbwByAGUAIABPAG4AQQBwAHAAbAB5AFQAZQBtAHAAbABhAHQAZQApAA=="), key));
+                throw new ApplicationException(string.Format(TextDecoder.DecodeBase64Text("UAByAG8AZwByAGEAbQBtAGkAbgBnACAAZQByAHIAbwByAC4AIABwAG8AcwBzAGkAYgBsAGUAIABjAGEAdQBzAGUAcwA6ACAAeQBvAHUAIABtAGkAcwBzAHAAZQBsAGwAZQBkACAAdABoAGUAIABrAGUAeQAgACcAewAwAH0AJwAgAGkAbgAgAHMAdAByAGkAbgBnAHMALgB4AGEAbQBsACAAbwByACAARgBpAG4AZAAgAGkAcwAgAGMAYQBsAGwAZQBkACAAYgBlAGYAbwByAGUAIAB0AGgAZQAgAHgAYQBtAGwAIABpAHMAIABsAG8AYQBkAGUAZAAgAGkAbgAgAHQAaABlACAAYQBwAHAALgAgACgAYgBlAGYAbwByAGUAIABPAG4AQQBwAHAAbAB5AFQAZQBtAHAAbABhAHQAZQApAA=="), key));
             }
-            resourceString = resourceString.Replace(TextDecoder.DecodeBase64Unicode("XABuAA=="), TextDecoder.DecodeBase64Unicode("CgA="));
+            resourceString = resourceString.Replace(TextDecoder.DecodeBase64Text("XABuAA=="), TextDecoder.DecodeBase64Text("CgA="));
             return resourceString;
         }
 

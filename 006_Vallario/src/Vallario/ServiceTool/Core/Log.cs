@@ -39,7 +39,7 @@ namespace Vallario.ServiceTool.Core
                         logFile = new FileInfo(logFileName);
                         if (logFile.Exists && logFile.Length > oneMByte)
                         {
-                            logFileOld = logFileName + TextDecoder.DecodeBase64Unicode("");
+                            logFileOld = logFileName + TextDecoder.DecodeBase64Text("LgBvAGwAZAA=");
                             File.Copy(logFileName, logFileOld, true);
                             TextWriter logFileWriter = logFileListner.Writer;
                             logFileWriter.Close();
@@ -60,7 +60,7 @@ namespace Vallario.ServiceTool.Core
             string listenerName = null;
             TextWriterTraceListener traceListener = null;
 
-            listenerName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) + TextDecoder.DecodeBase64Unicode("IABUAHIAYQBjAGUAIABMAGkAcwB0AGUAbgBlAHIA");
+            listenerName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) + TextDecoder.DecodeBase64Text("IABUAHIAYQBjAGUAIABMAGkAcwB0AGUAbgBlAHIA");
             traceListener = new TextWriterTraceListener(filename, listenerName);
             Trace.Listeners.Add(traceListener);
         }
@@ -88,8 +88,8 @@ namespace Vallario.ServiceTool.Core
                 if (level >= logLevel)
                 {
                     logBuilder = new StringBuilder();
-                    logBuilder.Append(DateTime.Now.ToString(TextDecoder.DecodeBase64Unicode("ZABkAC8ATQBNAC8AeQB5AHkAeQAgAGgAaAA6AG0AbQA6AHMAcwAuAGYAZgBmAA=="), CultureInfo.InvariantCulture));
-                    logBuilder.AppendFormat(TextDecoder.DecodeBase64Unicode("IABbACAAewAwAH0AIABdACAA"), level.ToString());
+                    logBuilder.Append(DateTime.Now.ToString(TextDecoder.DecodeBase64Text("ZABkAC8ATQBNAC8AeQB5AHkAeQAgAGgAaAA6AG0AbQA6AHMAcwAuAGYAZgBmAA=="), CultureInfo.InvariantCulture));
+                    logBuilder.AppendFormat(TextDecoder.DecodeBase64Text("IABbACAAewAwAH0AIABdACAA"), level.ToString());
                     if (formattingArguments == null)
                     {
                         logBuilder.Append(logMessage);
