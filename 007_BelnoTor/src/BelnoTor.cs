@@ -147,6 +147,16 @@ namespace BelnoTor
         extern string ISamBusData.HeaderAsString { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern string ISamBusData.ExtendedDataAsString { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         extern uint ISamBusData.ProtocolSpecificFlags { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern int ISamBusDataDual.State { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern ulong ISamBusDataDual.TimeStamp { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern uint ISamBusDataDual.SyncId { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        extern object ISamBusDataDual.Data { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        extern object ISamBusDataDual.Header { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        extern object ISamBusDataDual.ExtendedData { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        extern string ISamBusDataDual.DataAsString { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern string ISamBusDataDual.HeaderAsString { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern string ISamBusDataDual.ExtendedDataAsString { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        extern uint ISamBusDataDual.ProtocolSpecificFlags { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
     /// <summary>
@@ -157,6 +167,8 @@ namespace BelnoTor
     [ClassInterface(ClassInterfaceType.None), Guid("B4D433AC-1839-4722-95FA-104254BC09AC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class SamConfigurationClass : ISamConfiguration, SamConfiguration
     {
+        public virtual extern int Device { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(7)]
         public virtual extern bool CoFirmwareDownload();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(6)]
@@ -202,6 +214,9 @@ namespace BelnoTor
     [ClassInterface(ClassInterfaceType.None), Guid("D78FF60B-EFFF-4CA1-B1BA-8AA01342F650"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class SamConfigurationCollectionClass : ISamConfigurationCollection, SamConfigurationCollection
     {
+        public virtual extern SamConfiguration First { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern SamConfiguration Next { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
         /// <summary>
         /// Edit, EditSupportDialog, EditLicenseDialog and DestroyDialog return void, so no return
         /// value reports whether a dialog opened or closed.
@@ -341,5 +356,32 @@ namespace BelnoTor
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(15)]
         public virtual extern int SaveECUParameter();
+        public virtual extern int Device { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        public virtual extern SamConfigurationCollection Configuration { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern event _DSamDiaXEvents_RemoteNotifyEventHandler RemoteNotify;
+        public virtual extern event _DSamDiaXEvents_CommStartedEventHandler CommStarted;
+        public virtual extern event _DSamDiaXEvents_CommStoppedEventHandler CommStopped;
+        public virtual extern event _DSamDiaXEvents_DataReceivedEventHandler DataReceived;
+        public virtual extern event _DSamDiaXEvents_DeviceChangedEventHandler DeviceChanged;
+        public virtual extern event _DSamDiaXEvents_ECUParameterChangedEventHandler ECUParameterChanged;
+        public virtual extern event _DSamDiaXEvents_CanDeviceChangedEventHandler CanDeviceChanged;
+        public virtual extern event _DSamDiaXEvents_ProgressEventHandler Progress;
+        public virtual extern event _DSamDiaXEvents_BusDataDetectedEventHandler BusDataDetected;
+        public virtual extern event _DSamDiaXEvents_StatusMessageEventHandler StatusMessage;
+        public virtual extern event _DSamDiaXEvents_ParameterChangedEventHandler ParameterChanged;
+        public virtual extern event _DSamDiaXEvents_ParameterFilenameChangedEventHandler ParameterFilenameChanged;
+        public virtual extern event _DSamDiaXEvents_ShowParameterDialogEventHandler ShowParameterDialog;
+        public virtual extern event _DSamDiaXEvents_BlocksequencerStartedEventHandler BlocksequencerStarted;
+        public virtual extern event _DSamDiaXEvents_BlocksequencerStoppedEventHandler BlocksequencerStopped;
+        public virtual extern event _DSamDiaXEvents_BlocksequencerStatusChangedEventHandler BlocksequencerStatusChanged;
+        public virtual extern event _DSamDiaXEvents_BlocksequencerErrorEventHandler BlocksequencerError;
+        public virtual extern event _DSamDiaXEvents_BlocksequencerUserEventEventHandler BlocksequencerUserEvent;
+        public virtual extern event _DSamDiaXEvents_HardwareDetectionFinishedEventHandler HardwareDetectionFinished;
+        public virtual extern event _DSamDiaXEvents_ParameterActionCalledEventHandler ParameterActionCalled;
+        public virtual extern event _DSamDiaXEvents_BusLoadReceivedEventHandler BusLoadReceived;
+        public virtual extern event _DSamDiaXEvents_FibexSignalsValueChangedEventHandler FibexSignalsValueChanged;
+        public virtual extern event _DSamDiaXEvents_BaudrateDetectedEventHandler BaudrateDetected;
+        public virtual extern event _DSamDiaXEvents_BusDataEventHandler BusData;
+        public virtual extern event _DSamDiaXEvents_KeyParameterChangingEventHandler KeyParameterChanging;
     }
 }

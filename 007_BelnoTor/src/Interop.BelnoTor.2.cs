@@ -82,6 +82,8 @@ namespace BelnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         [DispId(-552)]
         void AboutBox();
+        int Device { get; set; }
+        SamConfigurationCollection Configuration { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport]

@@ -213,6 +213,13 @@ namespace BelnoTor {
         BelnoTor.ISamFibexGatewayProperty GetItemAt(int Index);
     }
 
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    public interface ISamFibexGatewayPropertiesDual {
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        BelnoTor.ISamFibexGatewayProperty GetItemAt(int Index);
+    }
+
     [System.Runtime.InteropServices.GuidAttribute("83D857D9-9053-494B-A712-8A6E77843ABA")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
@@ -221,6 +228,13 @@ namespace BelnoTor {
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        BelnoTor.ISamFibexProperty GetItemAt(int Index);
+    }
+
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    public interface ISamFibexPropertiesDual {
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         BelnoTor.ISamFibexProperty GetItemAt(int Index);
     }
 

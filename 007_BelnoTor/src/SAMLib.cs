@@ -843,6 +843,76 @@ namespace BelnoTor {
         }
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ISamBusDataDual {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        int State {
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        ulong TimeStamp {
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        uint SyncId {
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        object Data {
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        object Header {
+            [System.Runtime.InteropServices.DispIdAttribute(5)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        object ExtendedData {
+            [System.Runtime.InteropServices.DispIdAttribute(6)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
+        string DataAsString {
+            [System.Runtime.InteropServices.DispIdAttribute(7)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
+        string HeaderAsString {
+            [System.Runtime.InteropServices.DispIdAttribute(8)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        string ExtendedDataAsString {
+            [System.Runtime.InteropServices.DispIdAttribute(9)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        uint ProtocolSpecificFlags {
+            [System.Runtime.InteropServices.DispIdAttribute(10)]
+            get;
+        }
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("1DD2EB13-E92B-41FF-91EE-80D553D96756")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -893,6 +963,15 @@ namespace BelnoTor {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISamConfiguration {
         
+        int Device {
+            get;
+        }
+        
+        string Name {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         bool FirmwareDownload();
         
@@ -935,6 +1014,20 @@ namespace BelnoTor {
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISamConfigurationCollection {
+        
+        SamConfiguration First {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        SamConfiguration Next {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
+        int Count {
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         bool Add();
