@@ -415,6 +415,51 @@ namespace AxBelnoTor
 		}
 	}
 
+	public class _DSamDiaXEvents_BusLoadReceivedEvent 
+	{
+		public ulong absTimeStamp;
+		public float fBusLoad;
+
+		public _DSamDiaXEvents_BusLoadReceivedEvent(ulong absTimeStamp, float fBusLoad)
+		{
+			this.absTimeStamp = absTimeStamp;
+			this.fBusLoad = fBusLoad;
+		}
+	}
+
+	public class _DSamDiaXEvents_BusDataEvent 
+	{
+		public object busDataCollection;
+
+		public _DSamDiaXEvents_BusDataEvent(object busDataCollection)
+		{
+			this.busDataCollection = busDataCollection;
+		}
+	}
+
+	/// <summary>
+	/// pbDisableChange goes back to the control after the handlers ran, so a handler can refuse the change.
+	/// </summary>
+	public class _DSamDiaXEvents_KeyParameterChangingEvent 
+	{
+		public int lBus;
+		public int lChannel;
+		public int lFunction;
+		public int lProtocol;
+		public int lInstance;
+		public int pbDisableChange;
+
+		public _DSamDiaXEvents_KeyParameterChangingEvent(int lBus, int lChannel, int lFunction, int lProtocol, int lInstance, int pbDisableChange)
+		{
+			this.lBus = lBus;
+			this.lChannel = lChannel;
+			this.lFunction = lFunction;
+			this.lProtocol = lProtocol;
+			this.lInstance = lInstance;
+			this.pbDisableChange = pbDisableChange;
+		}
+	}
+
 	/// <summary>
 	/// Each delegate is its own type even where the signatures look alike, so a method whose second
 	/// parameter matches the holder can be subscribed, but an instance of one delegate type cannot
@@ -430,6 +475,7 @@ namespace AxBelnoTor
 	/// the last one to write pstrReturnData or pbStopBlocksequencer decides what the raiser reads.
 	/// </summary>
 	public delegate void _DSamDiaXEvents_BlocksequencerUserEventEventHandler(object sender, _DSamDiaXEvents_BlocksequencerUserEventEvent e);
+	public delegate void _DSamDiaXEvents_BusDataEventHandler(object sender, _DSamDiaXEvents_BusDataEvent e);
 	public delegate void _DSamDiaXEvents_BusDataDetectedEventHandler(object sender, _DSamDiaXEvents_BusDataDetectedEvent e);
 	public delegate void _DSamDiaXEvents_BusLoadReceivedEventHandler(object sender, _DSamDiaXEvents_BusLoadReceivedEvent e);
 	public delegate void _DSamDiaXEvents_CanDeviceChangedEventHandler(object sender, _DSamDiaXEvents_CanDeviceChangedEvent e);
@@ -444,6 +490,7 @@ namespace AxBelnoTor
 	/// </summary>
 	public delegate void _DSamDiaXEvents_FibexSignalsValueChangedEventHandler(object sender, _DSamDiaXEvents_FibexSignalsValueChangedEvent e);
 	public delegate void _DSamDiaXEvents_HardwareDetectionFinishedEventHandler(object sender, _DSamDiaXEvents_HardwareDetectionFinishedEvent e);
+	public delegate void _DSamDiaXEvents_KeyParameterChangingEventHandler(object sender, _DSamDiaXEvents_KeyParameterChangingEvent e);
 	public delegate void _DSamDiaXEvents_ParameterActionCalledEventHandler(object sender, _DSamDiaXEvents_ParameterActionCalledEvent e);
 	public delegate void _DSamDiaXEvents_ParameterChangedEventHandler(object sender, _DSamDiaXEvents_ParameterChangedEvent e);
 	public delegate void _DSamDiaXEvents_ParameterFilenameChangedEventHandler(object sender, _DSamDiaXEvents_ParameterFilenameChangedEvent e);
