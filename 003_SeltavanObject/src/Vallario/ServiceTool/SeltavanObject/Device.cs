@@ -5,6 +5,12 @@ namespace Vallario.ServiceTool.SeltavanObject
         private int deviceId;
         private object deviceName;
 
+        public Device(int deviceId, string deviceName)
+        {
+            this.deviceId = deviceId;
+            this.deviceName = deviceName;
+        }
+
         public int DeviceId
         {
             get

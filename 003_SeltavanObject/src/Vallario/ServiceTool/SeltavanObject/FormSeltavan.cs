@@ -15,6 +15,11 @@ namespace Vallario.ServiceTool.SeltavanObject
         {
         }
 
+        public FormSeltavan()
+        {
+            this.Init();
+        }
+
         public static FormSeltavan Instance
         {
             get
