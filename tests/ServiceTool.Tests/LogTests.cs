@@ -30,6 +30,7 @@ namespace ServiceTool.Tests
             {
                 Trace.Listeners.Remove(listener);
                 listener.Dispose();
+                File.Delete(file);
             }
         }
 
