@@ -238,8 +238,8 @@ namespace Vallario.ServiceTool.Interface
                 {
                     TextReader tr = new StreamReader(filename);
                     string str = tr.ReadLine();
-                    LanguageSelected lang = (LanguageSelected)Convert.ToInt16(str);
                     tr.Close();
+                    LanguageSelected lang = (LanguageSelected)Convert.ToInt16(str);
                     File.Delete(filename);
                     m_LanguageSelected = lang;
                 }
