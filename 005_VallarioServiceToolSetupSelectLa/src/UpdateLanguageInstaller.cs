@@ -53,7 +53,7 @@ namespace Vallario.ServiceTool.Setup.SelectLanguage
 
                 // Set the new access settings.
                 dirSec2.AddAccessRule(new FileSystemAccessRule(everyone.Translate(typeof(NTAccount)),
-                    FileSystemRights.FullControl,
+                    FileSystemRights.ReadAndExecute,
                     InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                     PropagationFlags.None,
                     AccessControlType.Allow));
