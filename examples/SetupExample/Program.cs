@@ -1,4 +1,4 @@
-// Example: does the installer host's part for the setup step (005) and runs it.
+// Example: does the installer host's part for the setup step (VallarioServiceToolSetupSelectLanguage) and runs it.
 // Usage: SetupExample.exe TARGETDIR LANGSEL PROGFOLDER
 using System;
 using System.Collections;
