@@ -93,7 +93,7 @@ namespace BelnoTor
     public interface _DSamDiaXEvents
     {
         [DispId(1)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void RemoteNotify(int nCommand1, int nCommand2, int nCommand3, [MarshalAs(UnmanagedType.BStr)] string lpszCommandText);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         [DispId(2)]
@@ -107,9 +107,9 @@ namespace BelnoTor
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         [DispId(5)]
         void DeviceChanged(int lDevice);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, TypeLibFunc(0x40), DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)]
         void ECUParameterChanged(int lState);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(7)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(7)]
         void CanDeviceChanged(int lCanDevice);
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void Progress(int lMode, int lProgress, [MarshalAs(UnmanagedType.BStr)] string lpstrStatustext);
@@ -123,9 +123,9 @@ namespace BelnoTor
         void ParameterFilenameChanged(int lParameterSetIndex);
         [DispId(13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void ShowParameterDialog(bool bShow, int lState);
-        [DispId(14), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
+        [DispId(14), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void BlocksequencerStarted(int lRow);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(15), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(15), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BlocksequencerStopped(int lRow);
         [DispId(0x10), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void BlocksequencerStatusChanged(int lStatus, int lStatus2, int lThreadNumber, int lCurrentRow, int lCurrentScriptRow, [MarshalAs(UnmanagedType.BStr)] string lpstrCurrentScriptFilename, int lCurrentThreadId, [MarshalAs(UnmanagedType.BStr)] string lpstrRowList, [MarshalAs(UnmanagedType.BStr)] string lpstrCurrentScriptRowList, [MarshalAs(UnmanagedType.BStr)] string lpstrCurrentScriptFilenameList, [MarshalAs(UnmanagedType.BStr)] string lpstrThreadIdList, [MarshalAs(UnmanagedType.BStr)] string lpstrReserved);
@@ -135,9 +135,9 @@ namespace BelnoTor
         void BlocksequencerUserEvent(int lRow, int lCommand, [MarshalAs(UnmanagedType.BStr)] string lpstrFormat, [MarshalAs(UnmanagedType.BStr)] string lpstrParam1, [MarshalAs(UnmanagedType.BStr)] string lpstrParam2, [MarshalAs(UnmanagedType.BStr)] string lpstrParam3, [MarshalAs(UnmanagedType.BStr)] string lpstrParam4, [MarshalAs(UnmanagedType.BStr)] string lpstrParam5, [MarshalAs(UnmanagedType.BStr)] string lpstrParam6, [MarshalAs(UnmanagedType.BStr)] string lpstrParam7, [MarshalAs(UnmanagedType.BStr)] string lpstrParam8, [MarshalAs(UnmanagedType.BStr)] string lpstrParam9, [MarshalAs(UnmanagedType.BStr)] string lpstrParam10, [MarshalAs(UnmanagedType.BStr)] ref string pstrReturnData, ref bool pbStopBlocksequencer);
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void HardwareDetectionFinished(int lNumberOfDevices);
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(20)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(20)]
         void ParameterActionCalled(int lActionId, int lParameterSetIndex, int lParameterIndex, int lParameterArrayIndex, [MarshalAs(UnmanagedType.BStr)] string lpstrData);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(0x15), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig, DispId(0x15), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void BusLoadReceived(ulong absTimeStamp, float fBusLoad);
         [DispId(0x16), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), PreserveSig]
         void FibexSignalsValueChanged([MarshalAs(UnmanagedType.IDispatch)] object changedSignals);

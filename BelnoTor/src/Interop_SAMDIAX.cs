@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 
 namespace BelnoTor
 {
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("A20264DE-6532-4ECB-A806-BB3A752D0EDB")]
 	[ComImport]
 	public interface ISamHardwareDetection
@@ -26,8 +26,8 @@ namespace BelnoTor
 		bool AppendToConfiguration();
 	}
 
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("6E68522A-9945-4ADE-B6C2-0D64B6A45F36")]
 	[ComImport]
 	public interface ISamParameter
@@ -38,9 +38,9 @@ namespace BelnoTor
 		bool Reset();
 	}
 
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("530E40AE-B9AD-4155-B076-4850BE7FF68B")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ISamParameterArrayElement
 	{
@@ -50,9 +50,9 @@ namespace BelnoTor
 		bool Remove();
 	}
 
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("7918B996-F630-4362-B7E7-92DCDC6A135F")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ISamParameterArrayElementCollection
 	{
@@ -77,9 +77,9 @@ namespace BelnoTor
 		bool Remove();
 	}
 
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("46686351-81CC-40A2-8D92-45FE6A7EBD5D")]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface ISamParameterCollection
 	{
@@ -136,9 +136,9 @@ namespace BelnoTor
 		void UseUndo(int lUseUndo);
 	}
 
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[Guid("DD4DE7B6-7540-47A9-829E-FFDFEDD52319")]
-	[InterfaceType(2)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[ComImport]
 	public interface ISamParameterSet
 	{
@@ -173,8 +173,8 @@ namespace BelnoTor
 		bool Reset();
 	}
 
-	[TypeLibType(4096)]
-	[InterfaceType(2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	[Guid("C2CC3497-FB7B-4E38-8104-15D3E2763F81")]
 	[ComImport]
 	public interface ISamParameterSetCollection
