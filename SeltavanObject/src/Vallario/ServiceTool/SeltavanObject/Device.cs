@@ -3,7 +3,7 @@ namespace Vallario.ServiceTool.SeltavanObject
     public class Device
     {
         private int deviceId;
-        private object deviceName;
+        private string deviceName;
 
         public Device(int deviceId, string deviceName)
         {
@@ -23,12 +23,8 @@ namespace Vallario.ServiceTool.SeltavanObject
         {
             get
             {
-                return (string)this.deviceName;
+                return this.deviceName;
             }
-        }
-
-        static Device()
-        {
         }
     }
 }

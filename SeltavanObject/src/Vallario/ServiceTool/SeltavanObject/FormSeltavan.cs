@@ -8,12 +8,8 @@ namespace Vallario.ServiceTool.SeltavanObject
     public class FormSeltavan : Form
     {
         private System.ComponentModel.IContainer components;
-        private AxBelnoTor.AxSamDiaX seltavanSensor;
-        private static object instance;
-
-        static FormSeltavan()
-        {
-        }
+        private AxBelnoTor.AxSamDiaX axSamDiaX;
+        private static FormSeltavan instance;
 
         public FormSeltavan()
         {
@@ -24,20 +20,18 @@ namespace Vallario.ServiceTool.SeltavanObject
         {
             get
             {
-                FormSeltavan result;
                 try
                 {
                     if (FormSeltavan.instance == null)
                     {
                         FormSeltavan.instance = new FormSeltavan();
                     }
-                    result = (FormSeltavan)FormSeltavan.instance;
+                    return FormSeltavan.instance;
                 }
                 catch (Exception ex)
                 {
                     throw new FormSeltavanException(ex);
                 }
-                return result;
             }
         }
 
@@ -45,7 +39,7 @@ namespace Vallario.ServiceTool.SeltavanObject
         {
             get
             {
-                return (AxBelnoTor.AxSamDiaX)this.seltavanSensor;
+                return this.axSamDiaX;
             }
         }
 
@@ -61,39 +55,37 @@ namespace Vallario.ServiceTool.SeltavanObject
         private void Init()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSeltavan));
-            this.seltavanSensor = new AxBelnoTor.AxSamDiaX();
-            ((System.ComponentModel.ISupportInitialize)(this.seltavanSensor)).BeginInit();
+            this.axSamDiaX = new AxBelnoTor.AxSamDiaX();
+            ((System.ComponentModel.ISupportInitialize)(this.axSamDiaX)).BeginInit();
             this.SuspendLayout();
-            this.seltavanSensor.Enabled = true;
-            this.seltavanSensor.Location = new System.Drawing.Point(13, 13);
-            this.seltavanSensor.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-            this.seltavanSensor.Name = TextDecoder.DecodeBase64Text("YQB4AFMAYQBtAEQAaQBhAFgAMQA=");
-            this.seltavanSensor.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject(TextDecoder.DecodeBase64Text("YQB4AFMAYQBtAEQAaQBhAFgAMQAuAE8AYwB4AFMAdABhAHQAZQA="))));
-            this.seltavanSensor.Size = new System.Drawing.Size(32, 32);
-            this.seltavanSensor.TabIndex = 0;
+            this.axSamDiaX.Enabled = true;
+            this.axSamDiaX.Location = new System.Drawing.Point(13, 13);
+            this.axSamDiaX.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+            this.axSamDiaX.Name = TextDecoder.DecodeBase64Text("YQB4AFMAYQBtAEQAaQBhAFgAMQA=");
+            this.axSamDiaX.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject(TextDecoder.DecodeBase64Text("YQB4AFMAYQBtAEQAaQBhAFgAMQAuAE8AYwB4AFMAdABhAHQAZQA="))));
+            this.axSamDiaX.Size = new System.Drawing.Size(32, 32);
+            this.axSamDiaX.TabIndex = 0;
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(187, 84);
-            this.Controls.Add(this.seltavanSensor);
+            this.Controls.Add(this.axSamDiaX);
             this.Enabled = false;
             this.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.Name = TextDecoder.DecodeBase64Text("RgBvAHIAbQBTAGEAbQB0AGUAYwA=");
             this.Text = TextDecoder.DecodeBase64Text("RgBvAHIAbQBTAGEAbQB0AGUAYwA=");
-            ((System.ComponentModel.ISupportInitialize)(this.seltavanSensor)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.axSamDiaX)).EndInit();
             this.ResumeLayout(false);
         }
 
         public List<Device> GetDevices()
         {
             List<Device> list = new List<Device>();
-            BelnoTor.SamConfigurationCollection configuration = ((AxBelnoTor.AxSamDiaX)this.seltavanSensor).Configuration;
-            BelnoTor.SamConfiguration samConfiguration = ((BelnoTor.ISamConfigurationCollection)configuration).First;
+            BelnoTor.SamConfigurationCollection configuration = this.axSamDiaX.Configuration;
+            BelnoTor.SamConfiguration samConfiguration = configuration.First;
             while (samConfiguration != null)
             {
-                int device = ((BelnoTor.ISamConfiguration)samConfiguration).Device;
-                string name = ((BelnoTor.ISamConfiguration)samConfiguration).Name;
-                list.Add(new Device(device, name));
-                samConfiguration = ((BelnoTor.ISamConfigurationCollection)configuration).Next;
+                list.Add(new Device(samConfiguration.Device, samConfiguration.Name));
+                samConfiguration = configuration.Next;
             }
             return list;
         }
@@ -105,18 +97,18 @@ namespace Vallario.ServiceTool.SeltavanObject
 
         public void SetDevice(int deviceIndex)
         {
-            if (deviceIndex > ((BelnoTor.ISamConfigurationCollection)this.seltavanSensor.Configuration).Count)
+            if (deviceIndex > this.axSamDiaX.Configuration.Count)
             {
-                throw new ArgumentOutOfRangeException(string.Format(TextDecoder.DecodeBase64Text("RABlAHYAaQBjAGUASQBkADoAIAB7ADAAfQAgAGkAcwAgAHQAbwBvACAAYgBpAGcALgAgAEEAbQBvAHUAbgB0ACAAbwBmACAAZABlAHYAaQBjAGUAcwAgAGkAbgAgAHQAaABlACAAUwBhAG0AdABlAGMAIABvAGIAagBlAGMAdAA6ACAAewAxAH0A"), deviceIndex, ((BelnoTor.ISamConfigurationCollection)this.seltavanSensor.Configuration).Count));
+                throw new ArgumentOutOfRangeException(string.Format(TextDecoder.DecodeBase64Text("RABlAHYAaQBjAGUASQBkADoAIAB7ADAAfQAgAGkAcwAgAHQAbwBvACAAYgBpAGcALgAgAEEAbQBvAHUAbgB0ACAAbwBmACAAZABlAHYAaQBjAGUAcwAgAGkAbgAgAHQAaABlACAAUwBhAG0AdABlAGMAIABvAGIAagBlAGMAdAA6ACAAewAxAH0A"), deviceIndex, this.axSamDiaX.Configuration.Count));
             }
-            this.seltavanSensor.Device = deviceIndex;
+            this.axSamDiaX.Device = deviceIndex;
         }
 
         public bool IsActiveXInitialized
         {
             get
             {
-                return ((AxBelnoTor.AxSamDiaX)this.seltavanSensor).Device != -1;
+                return this.axSamDiaX.Device != (int)BelnoTor.SAX_GENERAL.NO_DEVICE_SELECTED;
             }
         }
     }

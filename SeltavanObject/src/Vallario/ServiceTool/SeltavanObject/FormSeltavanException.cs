@@ -7,9 +7,5 @@ namespace Vallario.ServiceTool.SeltavanObject
         public FormSeltavanException(Exception ex) : base(TextDecoder.DecodeBase64Text("RQB4AGMAZQBwAHQAaQBvAG4AIABjAGEAdQBzAGUAZAAgAGIAeQAgAFMAYQBtAHQAZQBjACAAUwBhAG0ARABpAGEAWAAgAHIAdQBuAC0AdABpAG0AZQAgAGwAaQBiAHIAYQByAHkA"), ex)
         {
         }
-
-        static FormSeltavanException()
-        {
-        }
     }
 }
