@@ -7,12 +7,12 @@ namespace Vallario.ServiceTool.Core
     public class Localizer
     {
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static System.String Find(System.String key)
+        public static string Find(string key)
         {
-            System.String resourceString = null;
+            string resourceString = null;
             try
             {
-                resourceString = global::System.Windows.Application.Current.TryFindResource(key) as string;
+                resourceString = Application.Current.TryFindResource(key) as string;
             }
             catch (ResourceReferenceKeyNotFoundException)
             {
@@ -31,7 +31,7 @@ namespace Vallario.ServiceTool.Core
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        public static System.String Find(System.String key, params System.Object[] args)
+        public static string Find(string key, params object[] args)
         {
             string format = Find(key);
 

@@ -18,37 +18,30 @@ namespace Vallario.ServiceTool.Core
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         private static void RecycleLog()
         {
-            var reflFieldInfo = null as FieldInfo;
-            string logFileName = null;
-            long oneMByte = 0;
-            var logFile = null as FileInfo;
-            var logFileOld = null as string;
-
             // Check all trace listeners for text writer trace listeners (log file listeners)
-            foreach (TraceListener listner in Trace.Listeners)
+            foreach (TraceListener listener in Trace.Listeners)
             {
-                if (listner is TextWriterTraceListener)
+                if (listener is TextWriterTraceListener)
                 {
                     try
                     {
-                        var logFileListner = (TextWriterTraceListener)listner;
+                        var logFileListener = (TextWriterTraceListener)listener;
 
-                        reflFieldInfo = typeof(TextWriterTraceListener).GetField("fileName", BindingFlags.Instance | BindingFlags.NonPublic);
-                        logFileName = reflFieldInfo.GetValue(listner) as string;
-                        oneMByte = 1024 * 1024;
-                        logFile = new FileInfo(logFileName);
+                        FieldInfo reflFieldInfo = typeof(TextWriterTraceListener).GetField("fileName", BindingFlags.Instance | BindingFlags.NonPublic);
+                        string logFileName = reflFieldInfo.GetValue(listener) as string;
+                        long oneMByte = 1024 * 1024;
+                        var logFile = new FileInfo(logFileName);
                         if (logFile.Exists && logFile.Length > oneMByte)
                         {
-                            logFileOld = logFileName + TextDecoder.DecodeBase64Text("LgBvAGwAZAA=");
+                            string logFileOld = logFileName + TextDecoder.DecodeBase64Text("LgBvAGwAZAA=");
                             File.Copy(logFileName, logFileOld, true);
-                            TextWriter logFileWriter = logFileListner.Writer;
-                            logFileWriter.Close();
-                            logFileListner.Writer = new StreamWriter(logFileName, false);
+                            logFileListener.Writer.Close();
+                            logFileListener.Writer = new StreamWriter(logFileName, false);
                         }
                     }
                     catch
                     {
-                        // Do not break if an exception was thrown during logfile rotation. Live goes on without logging.
+                        // Do not break if an exception was thrown during logfile rotation. Life goes on without logging.
                     }
                 }
             }
@@ -57,12 +50,8 @@ namespace Vallario.ServiceTool.Core
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static void AddLogListener(string filename)
         {
-            string listenerName = null;
-            TextWriterTraceListener traceListener = null;
-
-            listenerName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) + TextDecoder.DecodeBase64Text("IABUAHIAYQBjAGUAIABMAGkAcwB0AGUAbgBlAHIA");
-            traceListener = new TextWriterTraceListener(filename, listenerName);
-            Trace.Listeners.Add(traceListener);
+            string listenerName = Path.GetFileNameWithoutExtension(Assembly.GetExecutingAssembly().Location) + TextDecoder.DecodeBase64Text("IABUAHIAYQBjAGUAIABMAGkAcwB0AGUAbgBlAHIA");
+            Trace.Listeners.Add(new TextWriterTraceListener(filename, listenerName));
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
@@ -80,14 +69,12 @@ namespace Vallario.ServiceTool.Core
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public static void Write(LogLevel level, string logMessage, params object[] formattingArguments)
         {
-            StringBuilder logBuilder = null;
-
             try
             {
                 RecycleLog();
                 if (level >= logLevel)
                 {
-                    logBuilder = new StringBuilder();
+                    var logBuilder = new StringBuilder();
                     logBuilder.Append(DateTime.Now.ToString(TextDecoder.DecodeBase64Text("ZABkAC8ATQBNAC8AeQB5AHkAeQAgAGgAaAA6AG0AbQA6AHMAcwAuAGYAZgBmAA=="), CultureInfo.InvariantCulture));
                     logBuilder.AppendFormat(TextDecoder.DecodeBase64Text("IABbACAAewAwAH0AIABdACAA"), level.ToString());
                     if (formattingArguments == null)
@@ -104,7 +91,7 @@ namespace Vallario.ServiceTool.Core
             }
             catch
             {
-                // Do not break if an exception was thrown during logging. Live goes on without logging.
+                // Do not break if an exception was thrown during logging. Life goes on without logging.
             }
         }
 
