@@ -53,10 +53,9 @@ namespace BelnoTor {
             // finally releases the lock, and it leaves m_ConnectionPoint null and the helper list
             // as it was.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tempConnectionPoint);
-            // The cast is to the type the out parameter already has, so this only stores the found
-            // connection point. Every Advise and Unadvise goes through this one object until a
-            // remove_ method releases it.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            // Every Advise and Unadvise goes through this one connection point until a remove_
+            // method releases it.
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A new list replaces any earlier one, so the list always belongs to the current
             // connection point. The cookies it holds were all issued by this connection point, and
             // COM cookies are only meaningful to the connection point that issued them.

@@ -16,7 +16,7 @@ namespace SamDiaXStandIn
         private readonly DeviceList devices;
         private readonly Dictionary<int, _DSamDiaXEvents> sinks = new Dictionary<int, _DSamDiaXEvents>();
         private int nextCookie = 1;
-        private int device = -1;
+        private int device = (int)SAX_GENERAL.NO_DEVICE_SELECTED;
 
         public SamDiaXControl(params string[] deviceNames)
         {
